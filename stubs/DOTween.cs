@@ -1,0 +1,2 @@
+// Stand-in for DOTween, whose namespace SplashManager imports unused.
+namespace DG.Tweening { }
