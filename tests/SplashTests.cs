@@ -45,6 +45,7 @@ public class SplashTests
     public void MobileLanguage()
     {
         GameManager.gameEdition = "Mobile";
+        GameManager.gameLanguage = "jp";
         new SplashManager().ChooseLanguage();
         Assert.Equal("en", GameManager.gameLanguage);
         Assert.Equal("en", PlayerPrefs.GetString("game_language"));
